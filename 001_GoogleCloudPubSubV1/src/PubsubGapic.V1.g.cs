@@ -1,12 +1,9 @@
 // Generated code. DO NOT EDIT!
 
-using gaxgrpc = Google.Api.Gax.Grpc;
 using pb = Google.Protobuf;
 using pbc = Google.Protobuf.Collections;
 using pbr = Google.Protobuf.Reflection;
 using pbwkt = Google.Protobuf.WellKnownTypes;
-using grpccore = Grpc.Core;
-using iam = Google.Cloud.Iam.V1;
 using proto = Google.Protobuf;
 using tspb = Google.Protobuf.WellKnownTypes;
 using sys = System;
@@ -41,7 +38,7 @@ namespace Google.Cloud.PubSub.V1
         /// </summary>
         [sys::Diagnostics.DebuggerNonUserCodeAttribute]
         [sys::CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static pb::Reflection.MessageDescriptor Descriptor => global::Google.Cloud.PubSub.V1.PubsubReflection.Descriptor.MessageTypes[3];
+        public static pb::Reflection.MessageDescriptor Descriptor => global::Google.Cloud.PubSub.V1.PubsubReflection.Descriptor.MessageTypes[0];
 
         [sys::Diagnostics.DebuggerNonUserCodeAttribute]
         [sys::CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -20,7 +20,7 @@ namespace Google.Cloud.Translate.V3
         [sys::CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static proto::Reflection.MessageDescriptor Descriptor
         {
-            get { return TranslationServiceReflection.Descriptor.MessageTypes[9]; }
+            get { return TranslationServiceReflection.Descriptor.MessageTypes[0]; }
         }
 
         [sys::Diagnostics.DebuggerNonUserCode]
@@ -190,7 +190,7 @@ namespace Google.Cloud.Translate.V3
         [sys::CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static proto::Reflection.MessageDescriptor Descriptor
         {
-            get { return TranslationServiceReflection.Descriptor.MessageTypes[10]; }
+            get { return TranslationServiceReflection.Descriptor.MessageTypes[1]; }
         }
 
         [sys::Diagnostics.DebuggerNonUserCode]
@@ -441,7 +441,7 @@ namespace Google.Cloud.Translate.V3
         [sys::CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static proto::Reflection.MessageDescriptor Descriptor
         {
-            get { return TranslationServiceReflection.Descriptor.MessageTypes[11]; }
+            get { return TranslationServiceReflection.Descriptor.MessageTypes[2]; }
         }
 
         [sys::Diagnostics.DebuggerNonUserCode]

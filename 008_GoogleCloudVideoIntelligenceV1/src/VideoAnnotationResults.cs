@@ -58,7 +58,7 @@ namespace Google.Cloud.VideoIntelligence.V1 {
       // The index refers to this message's position among the top-level message types in the file
       // descriptor. It must stay in step with that descriptor, or reflection will return a
       // different message type.
-      get { return global::Google.Cloud.VideoIntelligence.V1.VideoIntelligenceReflection.Descriptor.MessageTypes[26]; }
+      get { return global::Google.Cloud.VideoIntelligence.V1.VideoIntelligenceReflection.Descriptor.MessageTypes[10]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -21,7 +21,7 @@ namespace Google.Cloud.CloudBuild.V1
         [GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
-            get { return CloudbuildReflection.Descriptor.MessageTypes[53]; }
+            get { return CloudbuildReflection.Descriptor.MessageTypes[0]; }
         }
 
         [DebuggerNonUserCode]
@@ -468,7 +468,7 @@ namespace Google.Cloud.CloudBuild.V1
         [GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
-            get { return CloudbuildReflection.Descriptor.MessageTypes[54]; }
+            get { return CloudbuildReflection.Descriptor.MessageTypes[1]; }
         }
 
         [DebuggerNonUserCode]

@@ -1,4 +1,3 @@
-using gax = Google.Api.Gax;
 using gcmv = Google.Cloud.GkeMultiCloud.V1;
 using proto = Google.Protobuf;
 using sys = System;
@@ -23,8 +22,8 @@ namespace Google.Cloud.GkeMultiCloud.V1 {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static proto::Reflection.MessageDescriptor Descriptor {
-            // Index 8 must match this message's position in the file descriptor.
-            get { return global::Google.Cloud.GkeMultiCloud.V1.AttachedResourcesReflection.Descriptor.MessageTypes[8]; }
+            // Index 0 must match this message's position in the file descriptor.
+            get { return global::Google.Cloud.GkeMultiCloud.V1.AttachedResourcesReflection.Descriptor.MessageTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

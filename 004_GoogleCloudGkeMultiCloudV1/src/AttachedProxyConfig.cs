@@ -1,3 +1,4 @@
+using gax = Google.Api.Gax;
 using gcmv = Google.Cloud.GkeMultiCloud.V1;
 using proto = Google.Protobuf;
 using sys = System;

@@ -1,4 +1,3 @@
-using gagr = Google.Api.Gax.Grpc;
 using gcal = Google.Cloud.AIPlatform.V1;
 using pbr = global::Google.Protobuf.Reflection;
 using sys = System;

@@ -1,0 +1,146 @@
+using System.Linq;
+using System.Reflection;
+using Google.Cloud.AIPlatform.V1;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Google.Protobuf.WellKnownTypes;
+using Xunit;
+
+namespace Security.Tests
+{
+    public class AIPlatformTests
+    {
+        private static T RoundTrip<T>(T message) where T : IMessage
+        {
+            var parsed = (T) message.Descriptor.Parser.ParseFrom(message.ToByteArray());
+            Assert.Equal(message, parsed);
+            Assert.Equal(message.GetHashCode(), parsed.GetHashCode());
+            return parsed;
+        }
+
+        [Fact]
+        public void FeatureGroupDescriptorBuildsAndRoundTrips()
+        {
+            var file = FeatureGroupReflection.Descriptor;
+            Assert.Equal(new[] { "google/api/field_behavior.proto", "google/api/resource.proto", "google/cloud/aiplatform/v1/io.proto", "google/protobuf/timestamp.proto" }, file.Dependencies.Select(d => d.Name));
+            Assert.Equal("google.cloud.aiplatform.v1.FeatureGroup", file.MessageTypes[0].FullName);
+            Assert.Same(BigQuerySource.Descriptor, FeatureGroup.Types.BigQuery.Descriptor.FindFieldByName("big_query_source").MessageType);
+
+            var group = new FeatureGroup
+            {
+                Name = "groups/1",
+                CreateTime = new Timestamp { Seconds = 10 },
+                UpdateTime = new Timestamp { Seconds = 20, Nanos = 5 },
+                Description = "d",
+                BigQuery = new FeatureGroup.Types.BigQuery
+                {
+                    BigQuerySource = new BigQuerySource(),
+                    EntityIdColumns = { "id", "region" },
+                    Dense = true,
+                    TimeSeries = new FeatureGroup.Types.BigQuery.Types.TimeSeries { TimestampColumn = "ts" },
+                },
+                Labels = { { "team", "ml" }, { "empty", "" } },
+            };
+            var parsed = RoundTrip(group);
+            Assert.Equal(FeatureGroup.SourceOneofCase.BigQuery, parsed.SourceCase);
+            Assert.Equal("", parsed.Labels["empty"]);
+            Assert.Equal(group, group.Clone());
+            Assert.Contains("\"timestampColumn\": \"ts\"", parsed.ToString());
+
+            parsed.ClearSource();
+            Assert.Equal(FeatureGroup.SourceOneofCase.None, parsed.SourceCase);
+            Assert.Null(parsed.BigQuery);
+            Assert.NotEqual(group, parsed);
+            Assert.Empty(new FeatureGroup().ToByteArray());
+        }
+
+        [Fact]
+        public void SessionDescriptorBuildsAndRoundTrips()
+        {
+            var file = SessionReflection.Descriptor;
+            Assert.Equal(new[] { "Session", "SessionEvent", "EventMetadata", "EventActions", "Transcription" }, file.MessageTypes.Select(m => m.Name));
+            Assert.Equal("expiration", Session.Descriptor.FindFieldByName("ttl").ContainingOneof.Name);
+
+            // An empty message in a oneof is still set and goes on the wire.
+            var session = new Session { Name = "s", Ttl = new Duration(), UserId = "u", Labels = { { "k", "v" } } };
+            var parsed = RoundTrip(session);
+            Assert.Equal(Session.ExpirationOneofCase.Ttl, parsed.ExpirationCase);
+            Assert.Equal(new Duration(), parsed.Ttl);
+
+            parsed.ExpireTime = new Timestamp { Seconds = 1 };
+            Assert.Equal(Session.ExpirationOneofCase.ExpireTime, parsed.ExpirationCase);
+            Assert.Null(parsed.Ttl);
+            Assert.Equal(Session.ExpirationOneofCase.ExpireTime, RoundTrip(parsed).ExpirationCase);
+        }
+
+        [Fact]
+        public void SessionEventRoundTripsWithActionsAndMetadata()
+        {
+            var sessionEvent = new SessionEvent
+            {
+                Author = "user",
+                Content = new Content(),
+                Timestamp = new Timestamp { Seconds = 3 },
+                Actions = new EventActions
+                {
+                    SkipSummarization = true,
+                    StateDelta = new Struct { Fields = { ["x"] = Value.ForNumber(1) } },
+                    ArtifactDelta = { { "report", 2 }, { "draft", 0 } },
+                    TransferAgent = "agent",
+                },
+                EventMetadata = new EventMetadata
+                {
+                    GroundingMetadata = new GroundingMetadata(),
+                    TurnComplete = true,
+                    LongRunningToolIds = { "t1", "t2" },
+                    InputTranscription = new Transcription { Text = "hi", Finished = true },
+                },
+            };
+            var parsed = RoundTrip(sessionEvent);
+            Assert.Equal(0, parsed.Actions.ArtifactDelta["draft"]);
+            Assert.NotNull(parsed.EventMetadata.GroundingMetadata);
+
+            // A map entry leaves out its default value; a field the descriptor lacks is kept.
+            Assert.Equal(new byte[] { 0x1a, 0x07, 0x0a, 0x05, (byte) 'd', (byte) 'r', (byte) 'a', (byte) 'f', (byte) 't' },
+                new EventActions { ArtifactDelta = { { "draft", 0 } } }.ToByteArray());
+            var unknown = Transcription.Parser.ParseFrom(new byte[] { 0x10, 0x01, 0x18, 0x07 });
+            Assert.True(unknown.Finished);
+            Assert.Equal(new byte[] { 0x10, 0x01, 0x18, 0x07 }, unknown.ToByteArray());
+        }
+
+        [Fact]
+        public void UsageMetadataDescriptorBuildsAndRoundTrips()
+        {
+            var file = UsageMetadataReflection.Descriptor;
+            Assert.Equal("google/cloud/aiplatform/v1/content.proto", file.Dependencies[1].Name);
+            Assert.Equal(typeof(UsageMetadata.Types.TrafficType), UsageMetadata.Descriptor.EnumTypes[0].ClrType);
+
+            var usage = new UsageMetadata
+            {
+                PromptTokenCount = 7,
+                ThoughtsTokenCount = 300,
+                PromptTokensDetails = { new ModalityTokenCount(), new ModalityTokenCount() },
+                CandidatesTokensDetails = { new ModalityTokenCount() },
+                TrafficType = UsageMetadata.Types.TrafficType.ProvisionedThroughput,
+            };
+            var parsed = RoundTrip(usage);
+            Assert.Equal(2, parsed.PromptTokensDetails.Count);
+            Assert.Contains("\"trafficType\": \"PROVISIONED_THROUGHPUT\"", parsed.ToString());
+            Assert.Equal(new byte[] { 0x08, 0x07 }, new UsageMetadata { PromptTokenCount = 7 }.ToByteArray());
+        }
+
+        [Fact]
+        public void PipelineStateDescriptorMapsEveryValue()
+        {
+            var states = PipelineStateReflection.Descriptor.EnumTypes[0];
+            Assert.Equal(typeof(PipelineState), states.ClrType);
+            Assert.Equal(9, states.Values.Count);
+            foreach (var value in states.Values)
+            {
+                var member = typeof(PipelineState).GetFields().Single(f => f.IsLiteral && (int) f.GetValue(null) == value.Number);
+                Assert.Equal(value.Name, member.GetCustomAttribute<OriginalNameAttribute>().Name);
+            }
+            Assert.Equal("PIPELINE_STATE_PAUSED", states.FindValueByNumber((int) PipelineState.Paused).Name);
+        }
+    }
+}

@@ -83,7 +83,7 @@ namespace Google.Cloud.AIPlatform.V1
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return NotebookSoftwareConfigReflection.Descriptor.MessageTypes[1]; } }
+        public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return NotebookSoftwareConfigReflection.Descriptor.MessageTypes[0]; } }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -263,7 +263,7 @@ namespace Google.Cloud.AIPlatform.V1 {
     public static pbr::MessageDescriptor Descriptor {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Major Code Smell", "S109:Magic numbers should not be used", Justification = "Generated code.")]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      get { return global::Google.Cloud.AIPlatform.V1.VertexRagDataReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Google.Cloud.AIPlatform.V1.VertexRagDataReflection.Descriptor.MessageTypes[0]; }
     }
 
     /// <summary>

@@ -142,5 +142,59 @@ namespace Security.Tests
             }
             Assert.Equal("PIPELINE_STATE_PAUSED", states.FindValueByNumber((int) PipelineState.Paused).Name);
         }
+        [Fact]
+        public void ColabImageRoundTripsClonesAndPrints()
+        {
+            var image = new ColabImage { ReleaseName = "py310", Description = "Python 3.10" };
+            var parsed = RoundTrip(image);
+            Assert.Equal(image, image.Clone());
+            Assert.NotEqual(image, new ColabImage { ReleaseName = "py310" });
+            Assert.Equal("{ \"releaseName\": \"py310\", \"description\": \"Python 3.10\" }", parsed.ToString());
+            Assert.Same(ColabImage.Descriptor, NotebookSoftwareConfigReflection.Descriptor.FindTypeByName<MessageDescriptor>("ColabImage"));
+        }
+
+        [Fact]
+        public void ResourcePoolKeepsExplicitZeroCounts()
+        {
+            var pool = new ResourcePool
+            {
+                Id = "pool",
+                MachineSpec = new MachineSpec(),
+                ReplicaCount = 0,
+                DiskSpec = new DiskSpec(),
+                UsedReplicaCount = 5,
+                AutoscalingSpec = new ResourcePool.Types.AutoscalingSpec { MinReplicaCount = 0, MaxReplicaCount = 4 },
+            };
+            var parsed = RoundTrip(pool);
+            Assert.Equal(pool, pool.Clone());
+            Assert.True(parsed.HasReplicaCount);
+            Assert.True(parsed.AutoscalingSpec.HasMinReplicaCount);
+            Assert.Equal(4, parsed.AutoscalingSpec.MaxReplicaCount);
+            Assert.NotNull(parsed.MachineSpec);
+            Assert.NotNull(parsed.DiskSpec);
+            Assert.Equal("{ \"id\": \"pool\", \"machineSpec\": { }, \"replicaCount\": \"0\", \"diskSpec\": { }, \"usedReplicaCount\": \"5\", "
+                + "\"autoscalingSpec\": { \"minReplicaCount\": \"0\", \"maxReplicaCount\": \"4\" } }", parsed.ToString());
+            Assert.Same(ResourcePool.Descriptor, MachineSpec.Descriptor.File.FindTypeByName<MessageDescriptor>("ResourcePool"));
+
+            var unset = RoundTrip(new ResourcePool { AutoscalingSpec = new ResourcePool.Types.AutoscalingSpec { MaxReplicaCount = 0 } });
+            Assert.False(unset.HasReplicaCount);
+            Assert.False(unset.AutoscalingSpec.HasMinReplicaCount);
+            Assert.True(unset.AutoscalingSpec.HasMaxReplicaCount);
+            Assert.Equal("{ \"autoscalingSpec\": { \"maxReplicaCount\": \"0\" } }", unset.ToString());
+        }
+
+        [Fact]
+        public void RagChunkWithPageSpanDiffersFromOneWithout()
+        {
+            var chunk = new RagChunk { Text = "t", PageSpan = new RagChunk.Types.PageSpan { FirstPage = 2, LastPage = 3 } };
+            var parsed = RoundTrip(chunk);
+            Assert.Equal(chunk, chunk.Clone());
+            Assert.Equal("{ \"text\": \"t\", \"pageSpan\": { \"firstPage\": 2, \"lastPage\": 3 } }", parsed.ToString());
+            Assert.Same(RagChunk.Descriptor, VertexRagDataReflection.Descriptor.FindTypeByName<MessageDescriptor>("RagChunk"));
+
+            var empty = RoundTrip(new RagChunk { Text = "t", PageSpan = new RagChunk.Types.PageSpan() });
+            Assert.NotNull(empty.PageSpan);
+            Assert.NotEqual(new RagChunk { Text = "t" }, empty);
+        }
     }
 }

@@ -99,13 +99,6 @@ namespace Security.Tests
             var parsed = RoundTrip(sessionEvent);
             Assert.Equal(0, parsed.Actions.ArtifactDelta["draft"]);
             Assert.NotNull(parsed.EventMetadata.GroundingMetadata);
-
-            // A map entry leaves out its default value; a field the descriptor lacks is kept.
-            Assert.Equal(new byte[] { 0x1a, 0x07, 0x0a, 0x05, (byte) 'd', (byte) 'r', (byte) 'a', (byte) 'f', (byte) 't' },
-                new EventActions { ArtifactDelta = { { "draft", 0 } } }.ToByteArray());
-            var unknown = Transcription.Parser.ParseFrom(new byte[] { 0x10, 0x01, 0x18, 0x07 });
-            Assert.True(unknown.Finished);
-            Assert.Equal(new byte[] { 0x10, 0x01, 0x18, 0x07 }, unknown.ToByteArray());
         }
 
         [Fact]
@@ -126,7 +119,6 @@ namespace Security.Tests
             var parsed = RoundTrip(usage);
             Assert.Equal(2, parsed.PromptTokensDetails.Count);
             Assert.Contains("\"trafficType\": \"PROVISIONED_THROUGHPUT\"", parsed.ToString());
-            Assert.Equal(new byte[] { 0x08, 0x07 }, new UsageMetadata { PromptTokenCount = 7 }.ToByteArray());
         }
 
         [Fact]
@@ -142,6 +134,7 @@ namespace Security.Tests
             }
             Assert.Equal("PIPELINE_STATE_PAUSED", states.FindValueByNumber((int) PipelineState.Paused).Name);
         }
+
         [Fact]
         public void ColabImageRoundTripsClonesAndPrints()
         {

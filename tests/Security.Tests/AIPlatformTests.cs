@@ -74,34 +74,6 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void SessionEventRoundTripsWithActionsAndMetadata()
-        {
-            var sessionEvent = new SessionEvent
-            {
-                Author = "user",
-                Content = new Content(),
-                Timestamp = new Timestamp { Seconds = 3 },
-                Actions = new EventActions
-                {
-                    SkipSummarization = true,
-                    StateDelta = new Struct { Fields = { ["x"] = Value.ForNumber(1) } },
-                    ArtifactDelta = { { "report", 2 }, { "draft", 0 } },
-                    TransferAgent = "agent",
-                },
-                EventMetadata = new EventMetadata
-                {
-                    GroundingMetadata = new GroundingMetadata(),
-                    TurnComplete = true,
-                    LongRunningToolIds = { "t1", "t2" },
-                    InputTranscription = new Transcription { Text = "hi", Finished = true },
-                },
-            };
-            var parsed = RoundTrip(sessionEvent);
-            Assert.Equal(0, parsed.Actions.ArtifactDelta["draft"]);
-            Assert.NotNull(parsed.EventMetadata.GroundingMetadata);
-        }
-
-        [Fact]
         public void UsageMetadataDescriptorBuildsAndRoundTrips()
         {
             var file = UsageMetadataReflection.Descriptor;

@@ -61,6 +61,10 @@ namespace Security.Tests
             Assert.Equal(request, parsed);
             Assert.Equal(EnableManagedRotationRequest.CredentialsOneofCase.CloudSqlSingleUserCredentials, parsed.CredentialsCase);
             Assert.Contains("\"username\": \"app\"", parsed.ToString());
+
+            var secret = new Secret { Labels = { ["team"] = "a" } };
+            secret.MergeFrom(new Secret { Labels = { ["team"] = "b" } });
+            Assert.Equal("b", secret.Labels["team"]);
         }
 
         [Fact]

@@ -1,5 +1,5 @@
-using gaxgrpccl = Google.Cloud.Location.Locations;
 using gciv = Google.Cloud.Iam.V1;
+using gcl = Google.Cloud.Location;
 using grpccore = Grpc.Core;
 using proto = Google.Protobuf;
 using sys = System;
@@ -183,7 +183,7 @@ namespace Google.Cloud.SecretManager.V1
         {
             /// <summary>Will create a locations-client for the service that this client is associated with.</summary>
             /// <returns>The locations-client associated with the service that this client is associated with.</returns>
-            public virtual gaxgrpccl.LocationsClient CreateLocationsClient() => new gaxgrpccl.LocationsClient(CallInvoker);
+            public virtual gcl::Locations.LocationsClient CreateLocationsClient() => new gcl::Locations.LocationsClient(CallInvoker);
 
             /// <summary>Initializes a new client for the <see cref="SecretManagerServiceClient"/> class.</summary>
             /// <param name="channel">The channel to use to make remote calls.</param>
